@@ -1,0 +1,1 @@
+<%@ WebHandler Language="C#" CodeBehind="Ajax.ashx.cs" Class="VALRELIO.Workflow.Designer.Web.Ajax" %>
