@@ -33,6 +33,9 @@ check "GetShapeElementsInitXml: nodeType outside ElementsInitXml" "" "$(get 'Aja
 check "GetShapeElementsInitXml: no such file" "" "$(get 'Ajax.ashx?Function=GetShapeElementsInitXml&nodeType=Missing')"
 check "GetStyleXml: nearest module's style" '<Style Module="Workflow">' "$(get 'Ajax.ashx?Function=GetStyleXml&ModuleFullCode=Workflow.Leave.Apply')"
 check "GetStyleXml: no style at any level" "" "$(get 'Ajax.ashx?Function=GetStyleXml&ModuleFullCode=Leave.Apply')"
+check "Mess.aspx: decoded message, red and bordered" 'style="border:1px solid #000;"><span id="LabelMess" style="color:red;">Hello World</span>' "$(get 'Mess.aspx?mess=Hello%2520World&red=1&border=1')"
+check "Mess.aspx: plain message, not red" '<div class="" style=""><span id="LabelMess">Plain</span>' "$(get 'Mess.aspx?mess=Plain')"
+check "Mess.aspx: no query" '<span id="LabelMess"></span>' "$(get 'Mess.aspx')"
 
 echo "$PASSED passed, $FAILED failed"
 [ $FAILED -eq 0 ]
