@@ -37,5 +37,13 @@ check "Mess.aspx: decoded message, red and bordered" 'style="border:1px solid #0
 check "Mess.aspx: plain message, not red" '<div class="" style=""><span id="LabelMess">Plain</span>' "$(get 'Mess.aspx?mess=Plain')"
 check "Mess.aspx: no query" '<span id="LabelMess"></span>' "$(get 'Mess.aspx')"
 
+# 十六个页面各自以 200 和自己的标题打开
+missing=""
+for page in Designer DesignerViewJs DesignerViewPng Guide_Deploy Guide_Deploy_SelType Guide_Deploy_SelVersion Guide_Deploy_SelInstance \
+        Guide_Disable Guide_Disable_SelType Guide_Disable_SelVersion Guide_Disable_SelInstance Project ProjectGrid ProjectGridVersion ProjectGridInstance TemplateGrid; do
+    case "$(curl -s -w '%{http_code}' "$URL/$page.aspx")" in *"<title>$page</title>"*200) ;; *) missing="$missing $page";; esac
+done
+check "the sixteen pages answer 200 with their own titles" "" "$missing"
+
 echo "$PASSED passed, $FAILED failed"
 [ $FAILED -eq 0 ]
