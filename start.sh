@@ -12,7 +12,6 @@ user $(id -un);
 daemon off;
 worker_processes 1;
 pid $T/nginx.pid;
-error_log $T/error.log;
 events {}
 http {
   access_log off;
