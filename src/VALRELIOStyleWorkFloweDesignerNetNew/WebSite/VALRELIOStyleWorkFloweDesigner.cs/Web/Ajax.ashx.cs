@@ -24,8 +24,7 @@ namespace VALRELIO.Workflow.Designer.Web
         public void ProcessRequest(HttpContext context)
         {
             context.Response.ContentType = "text/plain";
-            string strAction = "";
-            strAction = context.Request["Function"];
+            string strAction = context.Request["Function"];
             switch (strAction)
             {
                 case "GetShapeElementsInitXml":
