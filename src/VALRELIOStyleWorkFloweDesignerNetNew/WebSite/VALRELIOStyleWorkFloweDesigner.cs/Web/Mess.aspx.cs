@@ -22,10 +22,10 @@ namespace VALRELIO.Workflow.Designer.Web
 
         private void Page_Load(object sender, EventArgs e)
         {
-            strMess = Request["mess"] == null ? "" : Request["mess"];
-            strType = Request["type"] == null ? "" : Request["type"];
-            strBorder = Request["border"] == null ? "" : Request["border"];
-            strRed=Request["red"]==null ? "" : Request["red"];
+            strMess = Request["mess"] ?? "";
+            strType = Request["type"] ?? "";
+            strBorder = Request["border"] ?? "";
+            strRed=Request["red"] ?? "";
 
             this.LabelMess.InnerText = Server.UrlDecode(strMess);            
             
